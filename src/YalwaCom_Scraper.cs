@@ -447,4 +447,12 @@ namespace Obsalin
             }
         }
     }
+
+    public class OlxUserImages
+    {
+    }
+
+    public class OlxShowroomAddress
+    {
+    }
 }
