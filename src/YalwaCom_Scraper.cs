@@ -184,21 +184,18 @@ namespace Obsalin
 
         public AppSettings()
         {
-            {
-                var withBlock = this;
-                withBlock.Username = "";
-                withBlock.Password = "";
-                withBlock.PhoneFormat = global::Module1.SERT("+994 xx xxx xx xx", 41894134);
-                withBlock.FilterPhoneInitial = global::Module1.SERT("儖", 348213537);
-                withBlock.IsSaveOnlyHasPhone = false;
-                withBlock.IntervalListMin = 1;
-                withBlock.IntervalListMax = 5;
-                withBlock.IntervalNextPageMin = 1;
-                withBlock.IntervalNextPageMax = 5;
-                withBlock.IntervalDetailMin = 1;
-                withBlock.IntervalDetailMax = 5;
-                withBlock.FilterUrls = global::Module1.SERT("", 1562328054);
-            }
+            Username = "";
+            Password = "";
+            PhoneFormat = global::Module1.SERT("+994 xx xxx xx xx", 41894134);
+            FilterPhoneInitial = global::Module1.SERT("儖", 348213537);
+            IsSaveOnlyHasPhone = false;
+            IntervalListMin = 1;
+            IntervalListMax = 5;
+            IntervalNextPageMin = 1;
+            IntervalNextPageMax = 5;
+            IntervalDetailMin = 1;
+            IntervalDetailMax = 5;
+            FilterUrls = global::Module1.SERT("", 1562328054);
         }
     }
 
